@@ -1,7 +1,6 @@
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
-using Resources.Views.Account;
 using Xunit;
 
 namespace Resources.Views.Account.Tests {
